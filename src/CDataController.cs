@@ -166,6 +166,8 @@ namespace Typewriting
         /// <param name="ch">キー文字列</param>
         public void InputCharacter(char ch)
         {
+            // 最後のフレーズの後はキーを渡さない
+            if (GetAtGuide() == null) { return; }
             m_csProgramData.GetModeTyping().InputCharacter(ch);
         }
 

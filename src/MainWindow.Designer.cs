@@ -207,7 +207,7 @@ namespace Typewriting
 			// 
 			// richTextBox2
 			// 
-			this.richTextBox2.BackColor = System.Drawing.Color.Transparent;
+			this.richTextBox2.BackColor = System.Drawing.Color.White;
 			this.richTextBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.richTextBox2.DetectUrls = false;
 			this.richTextBox2.Enabled = false;
@@ -221,7 +221,7 @@ namespace Typewriting
 			// 
 			// richTextBox1
 			// 
-			this.richTextBox1.BackColor = System.Drawing.Color.Transparent;
+			this.richTextBox1.BackColor = System.Drawing.Color.White;
 			this.richTextBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.richTextBox1.DetectUrls = false;
 			this.richTextBox1.Enabled = false;

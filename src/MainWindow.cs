@@ -104,6 +104,7 @@ namespace Typewriting
             
             // Focus goes back to the form so that key events reach the form handlers and not a
             // child control.
+            this.ActiveControl = null;
             this.Focus();
 
             // The check marks and control positions are refreshed after the resize, because both
@@ -209,8 +210,8 @@ namespace Typewriting
                 await Task.Run(() => {
                     System.Threading.Thread.Sleep(m_nFLIPTIME);
                     m_isPushKeyFlip = false;
-                    this.Invalidate();
                 });
+                this.Invalidate();
             } else if ((e.KeyData & Keys.Shift) == Keys.Shift) {
             	// シフト
 
@@ -223,8 +224,8 @@ namespace Typewriting
                 await Task.Run(() => {
                     System.Threading.Thread.Sleep(m_nFLIPTIME);
                     m_isPushKeyFlip = false;
-                    this.Invalidate();
                 });
+                this.Invalidate();
             }else if ((e.KeyData & Keys.Space) == Keys.Space) {
             	// スペース
                 m_isPushKeyFlip = true;
@@ -232,8 +233,8 @@ namespace Typewriting
                 await Task.Run(() => {
                     System.Threading.Thread.Sleep(m_nFLIPTIME);
                     m_isPushKeyFlip = false;
-                    this.Invalidate();
                 });
+                this.Invalidate();
             }
 
         }
@@ -278,22 +279,24 @@ namespace Typewriting
             // Only the first character of the KeyChar string is used; InputCharacter receives
             // exactly one char per key press.
             char c = e.KeyChar.ToString()[0];
+            if (c == '\r') return;     // エンターはPreviewKeyDownで送信済み
             
             m_csCDataController.InputCharacter(c);
             m_chPushKey = c;
             
             m_isPushKeyFlip = true;
             this.Invalidate();
-            // The delay runs on a pool thread and then calls Invalidate from that thread. The
-            // handler stays async so the UI thread is not blocked for m_nFLIPTIME milliseconds.
+            // The delay runs on a pool thread; Invalidate runs after the await, back on the UI
+            // thread. The handler stays async so the UI thread is not blocked for m_nFLIPTIME
+            // milliseconds.
             await Task.Run(() => {
                 System.Threading.Thread.Sleep(m_nFLIPTIME);
                 // The '☆' mark resets the last pressed key so that no key box matches it once the
                 // flash ends.
                 m_chPushKey = '☆';
                 m_isPushKeyFlip = false;
-                this.Invalidate();
             });
+            this.Invalidate();
 
         }
 
@@ -452,9 +455,9 @@ namespace Typewriting
         /// </summary>
         //-------------------------------
         private void BeginBtn_Click(object sender, EventArgs e) {
-            // SelectedNode.Text is only the node's name, not its full path. Typing mode starts
-            // only when CreateDataTable accepts that name.
-            if (TreeFileView.SelectedNode != null && m_csCDataController.CreateDataTable(TreeFileView.SelectedNode.Text)) {
+            // The node's full path is built from the root, so files in sub-folders open too.
+            // Typing mode starts only when CreateDataTable accepts that file.
+            if (TreeFileView.SelectedNode != null && m_csCDataController.CreateDataTable(GetPathFromNode(TreeFileView.SelectedNode))) {
             m_csCDataController.ChangeModeTyping();
             m_csCDataController.Notify();
             } else {
