@@ -39,11 +39,13 @@ namespace Typewriting
                 case "FHD": data.GetModeMaster().ChangeWindowSizeFHD(); break;
             }
 
-            if ((bool?)root.Element("Random") == true) { data.GetModeTyping().SetModeRandom(); }
-            if ((bool?)root.Element("Random") == false) { data.GetModeTyping().SetModeNoRandom(); }
+            bool? random = (bool?)root.Element("Random");
+            if (random == true) { data.GetModeTyping().SetModeRandom(); }
+            else if (random == false) { data.GetModeTyping().SetModeNoRandom(); }
 
-            if ((bool?)root.Element("Guide") == true) { data.GetDrawTool().GuideVisible(); }
-            if ((bool?)root.Element("Guide") == false) { data.GetDrawTool().GuideInvisible(); }
+            bool? guide = (bool?)root.Element("Guide");
+            if (guide == true) { data.GetDrawTool().GuideVisible(); }
+            else if (guide == false) { data.GetDrawTool().GuideInvisible(); }
         }
 
         public void WriteXML(CTypewritingData data)
