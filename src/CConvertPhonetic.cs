@@ -273,7 +273,7 @@ namespace Typewriting
 			mConvertTable.Add("っゃ", "llya");
 			mConvertTable.Add("っゅ", "llyu");
 			mConvertTable.Add("っょ", "llyo");
-			mConvertTable.Add("っょ", "llwa");
+			mConvertTable.Add("っゎ", "llwa");
 			mConvertTable.Add("っが", "gga");
 			mConvertTable.Add("っぎ", "ggi");
 			mConvertTable.Add("っぐ", "ggu");

@@ -1346,10 +1346,10 @@ namespace Typewriting
 			value.push(key, "zyo");
 			value.push(key, "jo");
 			value.push(key, "jyo");
-			value.push(key, "zilo");
-			value.push(key, "zixo");
-			value.push(key, "jilo");
-			value.push(key, "jixo");
+			value.push(key, "zilyo");
+			value.push(key, "zixyo");
+			value.push(key, "jilyo");
+			value.push(key, "jixyo");
 			mDictionary.Add(key, value);
 
 			key = "すぁ";
@@ -1427,6 +1427,10 @@ namespace Typewriting
 			value.push(key, "tye");
 			value.push(key, "che");
 			value.push(key, "cye");
+			value.push(key, "tile");
+			value.push(key, "tixe");
+			value.push(key, "chile");
+			value.push(key, "chixe");
 			value.push(key, "tilye");
 			value.push(key, "tixye");
 			value.push(key, "chilye");
@@ -2643,7 +2647,7 @@ namespace Typewriting
 			value.push(key, "xnxn");
 			value.push(key, "xnn'");
 			value.push(key, "n'nn");
-			value.push(key, "n'xn'");
+			value.push(key, "n'xn");
 			value.push(key, "n'n'");
 			mDictionary.Add(key, value);
 
@@ -2766,7 +2770,7 @@ namespace Typewriting
 			value.push(key, "xtukilya");
 			value.push(key, "ltsukilya");
 			value.push(key, "ltukixya");
-			value.push(key, "xtukilxa");
+			value.push(key, "xtukixya");
 			value.push(key, "ltsukixya");
 			mDictionary.Add(key, value);
 
@@ -2949,7 +2953,7 @@ namespace Typewriting
 			value.push(key, "ltuqwi");
 			value.push(key, "xtuqwi");
 			value.push(key, "ltsuqwi");
-			value.push(key, "kqyi");
+			value.push(key, "qqyi");
 			value.push(key, "ltuqyi");
 			value.push(key, "xtuqyi");
 			value.push(key, "ltsuqyi");
@@ -3009,7 +3013,7 @@ namespace Typewriting
 			value.push(key, "ltuqwe");
 			value.push(key, "xtuqwe");
 			value.push(key, "ltsuqwe");
-			value.push(key, "kqye");
+			value.push(key, "qqye");
 			value.push(key, "ltuqye");
 			value.push(key, "xtuqye");
 			value.push(key, "ltsuqye");
@@ -3077,10 +3081,10 @@ namespace Typewriting
 			value.push(key, "ltsukuxya");
 			value.push(key, "ltuculya");
 			value.push(key, "xtuculya");
-			value.push(key, "ltsckulya");
+			value.push(key, "ltsuculya");
 			value.push(key, "ltucuxya");
 			value.push(key, "xtucuxya");
-			value.push(key, "ltsckuxya");
+			value.push(key, "ltsucuxya");
 			value.push(key, "ltuqulya");
 			value.push(key, "xtuqulya");
 			value.push(key, "ltsuqulya");
@@ -3103,10 +3107,10 @@ namespace Typewriting
 			value.push(key, "ltsukuxyu");
 			value.push(key, "ltuculyu");
 			value.push(key, "xtuculyu");
-			value.push(key, "ltsckulyu");
+			value.push(key, "ltsuculyu");
 			value.push(key, "ltucuxyu");
 			value.push(key, "xtucuxyu");
-			value.push(key, "ltsckuxyu");
+			value.push(key, "ltsucuxyu");
 			value.push(key, "ltuqulyu");
 			value.push(key, "xtuqulyu");
 			value.push(key, "ltsuqulyu");
@@ -3129,10 +3133,10 @@ namespace Typewriting
 			value.push(key, "ltsukuxyo");
 			value.push(key, "ltuculyo");
 			value.push(key, "xtuculyo");
-			value.push(key, "ltsckulyo");
+			value.push(key, "ltsuculyo");
 			value.push(key, "ltucuxyo");
 			value.push(key, "xtucuxyo");
-			value.push(key, "ltsckuxyo");
+			value.push(key, "ltsucuxyo");
 			value.push(key, "ltuqulyo");
 			value.push(key, "xtuqulyo");
 			value.push(key, "ltsuqulyo");
@@ -3147,12 +3151,12 @@ namespace Typewriting
 			value.push(key, "ltugwa");
 			value.push(key, "xtugwa");
 			value.push(key, "ltsugwa");
-			value.push(key, "ltugulya");
-			value.push(key, "xtugulya");
-			value.push(key, "ltsugulya");
-			value.push(key, "ltuguxya");
-			value.push(key, "xtuguxya");
-			value.push(key, "ltsuguxya");
+			value.push(key, "ltugula");
+			value.push(key, "xtugula");
+			value.push(key, "ltsugula");
+			value.push(key, "ltuguxa");
+			value.push(key, "xtuguxa");
+			value.push(key, "ltsuguxa");
 			mDictionary.Add(key, value);
 
 			key = "っぐぃ";
@@ -3175,12 +3179,12 @@ namespace Typewriting
 			value.push(key, "ltugwu");
 			value.push(key, "xtugwu");
 			value.push(key, "ltsugwu");
-			value.push(key, "ltugulyu");
-			value.push(key, "xtugulyu");
-			value.push(key, "ltsugului");
-			value.push(key, "ltuguxyu");
-			value.push(key, "xtuguxyu");
-			value.push(key, "ltsuguxyu");
+			value.push(key, "ltugulu");
+			value.push(key, "xtugulu");
+			value.push(key, "ltsugulu");
+			value.push(key, "ltuguxu");
+			value.push(key, "xtuguxu");
+			value.push(key, "ltsuguxu");
 			mDictionary.Add(key, value);
 
 			key = "っぐぇ";
@@ -3191,7 +3195,7 @@ namespace Typewriting
 			value.push(key, "ltsugwe");
 			value.push(key, "ltugulye");
 			value.push(key, "xtugulye");
-			value.push(key, "ltsugulue");
+			value.push(key, "ltsugulye");
 			value.push(key, "ltuguxye");
 			value.push(key, "xtuguxye");
 			value.push(key, "ltsuguxye");
@@ -3203,12 +3207,12 @@ namespace Typewriting
 			value.push(key, "ltugwo");
 			value.push(key, "xtugwo");
 			value.push(key, "ltsugwo");
-			value.push(key, "ltugulyo");
-			value.push(key, "xtugulyo");
-			value.push(key, "ltsuguluo");
-			value.push(key, "ltuguxyo");
-			value.push(key, "xtuguxyo");
-			value.push(key, "ltsuguxyo");
+			value.push(key, "ltugulo");
+			value.push(key, "xtugulo");
+			value.push(key, "ltsugulo");
+			value.push(key, "ltuguxo");
+			value.push(key, "xtuguxo");
+			value.push(key, "ltsuguxo");
 			mDictionary.Add(key, value);
 
 			// Small っ before しゃ. The doubled s forms come first, then explicit small-tsu prefixes
@@ -3245,7 +3249,7 @@ namespace Typewriting
 			value.push(key, "ltsusyi");
 			value.push(key, "ltusili");
 			value.push(key, "xtusili");
-			value.push(key, "ltsusiyi");
+			value.push(key, "ltsusili");
 			value.push(key, "ltusilyi");
 			value.push(key, "xtusilyi");
 			value.push(key, "ltsusilyi");
@@ -4269,7 +4273,7 @@ namespace Typewriting
 
 			key = "っひぃ";
 			value = new CWordNode();
-			value.push(key, "hhiy");
+			value.push(key, "hhyi");
 			value.push(key, "ltuhyi");
 			value.push(key, "xtuhyi");
 			value.push(key, "ltsuhyi");
@@ -4347,7 +4351,7 @@ namespace Typewriting
 
 			key = "っびぃ";
 			value = new CWordNode();
-			value.push(key, "bbiy");
+			value.push(key, "bbyi");
 			value.push(key, "ltubyi");
 			value.push(key, "xtubyi");
 			value.push(key, "ltsubyi");
@@ -4425,7 +4429,7 @@ namespace Typewriting
 
 			key = "っぴぃ";
 			value = new CWordNode();
-			value.push(key, "ppiy");
+			value.push(key, "ppyi");
 			value.push(key, "ltupyi");
 			value.push(key, "xtupyi");
 			value.push(key, "ltsupyi");
@@ -4602,7 +4606,7 @@ namespace Typewriting
 			value.push(key, "ltsufule");
 			value.push(key, "ltufuxe");
 			value.push(key, "xtufuxe");
-			value.push(key, "ltsufuxu");
+			value.push(key, "ltsufuxe");
 
 
 			mDictionary.Add(key, value);

@@ -47,7 +47,7 @@ namespace Typewriting
                         strConvert = Console.ReadLine();
                         if (string.IsNullOrEmpty(strConvert))
                         {
-                            break;
+                            return;
                         }
 
                         ch = strConvert[0];

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using Xunit;
 
 namespace Typewriting.Tests
@@ -47,6 +49,27 @@ namespace Typewriting.Tests
                 Assert.Null(controller.GetAtGuide());
                 Assert.Equal(0, controller.GetInputPosition());
             }
+        }
+
+        [Fact]
+        public void ConsoleTyping_AnEmptyLineEndsTheCheck()
+        {
+            TextReader savedIn = Console.In;
+            TextWriter savedOut = Console.Out;
+            StringWriter output = new StringWriter();
+            Console.SetIn(new StringReader("k\n\nsa\n"));
+            Console.SetOut(output);
+            try
+            {
+                new CTyping().TypeCheck("かさ", new CInputTable());
+            }
+            finally
+            {
+                Console.SetIn(savedIn);
+                Console.SetOut(savedOut);
+            }
+
+            Assert.Equal("", output.ToString());
         }
 
         [Fact]
