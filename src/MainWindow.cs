@@ -38,6 +38,9 @@ namespace Typewriting
         int m_nFLIPTIME = 50;   // キーフリップタイム
         #endregion // キー
 
+        // Fonts of the guide and reading boxes; each is disposed once the next paint replaces it.
+        Font m_fontGuide, m_fontPhonetic;
+
         #region 関数
         //-------------------------------
         /// <summary>
@@ -209,8 +212,8 @@ namespace Typewriting
                 this.Invalidate();
                 await Task.Run(() => {
                     System.Threading.Thread.Sleep(m_nFLIPTIME);
-                    m_isPushKeyFlip = false;
                 });
+                m_isPushKeyFlip = false;
                 this.Invalidate();
             } else if ((e.KeyData & Keys.Shift) == Keys.Shift) {
             	// シフト
@@ -223,17 +226,17 @@ namespace Typewriting
                 this.Invalidate();
                 await Task.Run(() => {
                     System.Threading.Thread.Sleep(m_nFLIPTIME);
-                    m_isPushKeyFlip = false;
                 });
+                m_isPushKeyFlip = false;
                 this.Invalidate();
-            }else if ((e.KeyData & Keys.Space) == Keys.Space) {
+            }else if (e.KeyCode == Keys.Space) {
             	// スペース
                 m_isPushKeyFlip = true;
                 this.Invalidate();
                 await Task.Run(() => {
                     System.Threading.Thread.Sleep(m_nFLIPTIME);
-                    m_isPushKeyFlip = false;
                 });
+                m_isPushKeyFlip = false;
                 this.Invalidate();
             }
 
@@ -253,7 +256,7 @@ namespace Typewriting
             if( ( e.KeyData & Keys.OemBackslash ) == Keys.OemBackslash ) {
                 m_isOem102 = false;
                 return;
-            } else if( ( e.KeyData & Keys.ShiftKey ) == Keys.ShiftKey ) {   // シフト
+            } else if( e.KeyCode == Keys.ShiftKey ) {   // シフト
                 // キーを離したとき シフト確認方法
                 if( ( ModifierKeys & Keys.Shift ) != Keys.Shift ) {
                     m_isPushShift	= false;
@@ -286,16 +289,16 @@ namespace Typewriting
             
             m_isPushKeyFlip = true;
             this.Invalidate();
-            // The delay runs on a pool thread; Invalidate runs after the await, back on the UI
-            // thread. The handler stays async so the UI thread is not blocked for m_nFLIPTIME
-            // milliseconds.
+            // The delay runs on a pool thread; the flags are reset and Invalidate runs after the
+            // await, back on the UI thread. The handler stays async so the UI thread is not
+            // blocked for m_nFLIPTIME milliseconds.
             await Task.Run(() => {
                 System.Threading.Thread.Sleep(m_nFLIPTIME);
-                // The '☆' mark resets the last pressed key so that no key box matches it once the
-                // flash ends.
-                m_chPushKey = '☆';
-                m_isPushKeyFlip = false;
             });
+            // The '☆' mark resets the last pressed key so that no key box matches it once the
+            // flash ends.
+            m_chPushKey = '☆';
+            m_isPushKeyFlip = false;
             this.Invalidate();
 
         }
@@ -445,8 +448,9 @@ namespace Typewriting
         /// </summary>
         //-------------------------------
         private void Setting_Click(object sender, EventArgs e) {
-            SettingsDlg dlg = new SettingsDlg(m_csCDataController);
-            dlg.ShowDialog();
+            using (SettingsDlg dlg = new SettingsDlg(m_csCDataController)) {
+                dlg.ShowDialog();
+            }
         }
 
         //-------------------------------
@@ -528,6 +532,8 @@ namespace Typewriting
                 Font f1 = new Font("メイリオ", nFontSize1);
                 richTextBox1.SelectionFont = f1;
                 richTextBox1.SelectedText = guide;
+                m_fontGuide?.Dispose();
+                m_fontGuide = f1;
 
 
                 richTextBox2.Clear();
@@ -551,6 +557,8 @@ namespace Typewriting
                 Font f2 = new Font("メイリオ", nFontSize2);
                 richTextBox2.SelectionFont = f2;
                 richTextBox2.SelectedText = Phonetic;
+                m_fontPhonetic?.Dispose();
+                m_fontPhonetic = f2;
 
                 // Typed characters are coloured first, then the character at the input position is
                 // coloured orange. The order matters because the second range must come last to
@@ -812,6 +820,8 @@ namespace Typewriting
 
                 e.Graphics.FillPolygon(sb, point, FillMode.Alternate);
                 e.Graphics.DrawPolygon(pen_, point);
+                sb.Dispose();
+                pen_.Dispose();
 
                 e.Graphics.SmoothingMode = savedSmoothingMode;
                 e.Graphics.PixelOffsetMode = savedPixelOffMode;
@@ -944,11 +954,15 @@ namespace Typewriting
         private int CalcFontSize(String str, Size mySize, Graphics g) {
             // The text is measured at 1 point, so the width ratio is roughly the font size at
             // which the text fills the width. For example, a 700-pixel width over 20 pixels gives
-            // size 35. The height given in mySize is not used.
-            SizeF fontSZ = g.MeasureString(str, new Font("メイリオ", 1));
+            // size 35; text wider than that at 1 point still gets size 1. The height given in
+            // mySize is not used.
+            SizeF fontSZ;
+            using (Font font = new Font("メイリオ", 1)) {
+                fontSZ = g.MeasureString(str, font);
+            }
             int fontWidthCount = (int)(mySize.Width / fontSZ.Width);
 
-            return fontWidthCount;
+            return Math.Max(fontWidthCount, 1);
         }
 
         //--------------------------------------------------

@@ -10,9 +10,23 @@ namespace Typewriting.Tests
     {
         private readonly CDataController m_csController = new CDataController();
 
-        private MainWindow Show()
+        /// <summary>
+        /// The main window with a way to press keys on it, as the form gets them.
+        /// </summary>
+        private class KeyedWindow : MainWindow
         {
-            MainWindow window = new MainWindow(m_csController);
+            public KeyedWindow(CDataController controller) : base(controller) { }
+
+            public void Press(Keys key, char ch)
+            {
+                OnPreviewKeyDown(new PreviewKeyDownEventArgs(key));
+                OnKeyPress(new KeyPressEventArgs(ch));
+            }
+        }
+
+        private KeyedWindow Show()
+        {
+            KeyedWindow window = new KeyedWindow(m_csController);
             window.Show();
             Application.DoEvents();
             return window;
@@ -103,6 +117,43 @@ namespace Typewriting.Tests
 
                     Assert.Equal(CDataController.eExecMode.TYPING, m_csController.GetTypingMode());
                 }
+            }
+        }
+
+        private KeyedWindow Begin(WorkingFolder folder, params string[] keywords)
+        {
+            folder.Write("top.xml", WorkingFolder.Typing(keywords));
+            KeyedWindow window = Show();
+            TreeView tree = WorkingFolder.Find<TreeView>(window, "TreeFileView");
+            tree.SelectedNode = tree.Nodes[0].Nodes[0];
+            Click(window, "BeginBtn");
+            return window;
+        }
+
+        [Fact]
+        public void Typing_EnterGoesOnToTheNextPhraseOnce()
+        {
+            using (WorkingFolder folder = new WorkingFolder())
+            using (KeyedWindow window = Begin(folder, "<Keyword>か</Keyword>", "<Keyword>き</Keyword>"))
+            {
+                window.Press(Keys.K, 'k');
+                window.Press(Keys.A, 'a');
+                window.Press(Keys.Enter, '\r');
+
+                Assert.Equal("き", m_csController.GetAtGuide());
+                Assert.False(m_csController.IsMissing());
+            }
+        }
+
+        [Fact]
+        public void Typing_ALongGuideIsPainted()
+        {
+            using (WorkingFolder folder = new WorkingFolder())
+            using (KeyedWindow window = Begin(folder, "<Keyword guide=\"" + new string('長', 600) + "\">か</Keyword>"))
+            using (Bitmap bitmap = new Bitmap(window.Width, window.Height))
+            {
+                window.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bitmap.Size));
+                Assert.Equal(new string('長', 600), WorkingFolder.Find<RichTextBox>(window, "richTextBox1").Text);
             }
         }
 
