@@ -50,7 +50,7 @@ namespace Typewriting
         private CPreferenceXMLReader m_csPrefRead = new CPreferenceXMLReader();
 
         /// <summary>
-        /// Not set in the shown constructor, so it starts at SELECT, the enum's first value.
+        /// No constructor sets it, so it starts at SELECT, the enum's first value.
         /// </summary>
         private eExecMode m_eExecMode;
 
