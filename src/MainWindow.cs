@@ -201,11 +201,11 @@ namespace Typewriting
                 return;
             }
 
-            // Enter is sent here as character 13 because KeyPress is not relied on for it.
+            // Enter is sent here as '\r' because KeyPress is not relied on for it.
             // m_isPushEnter tells the keyboard drawing to flash the Enter polygon.
             if (e.KeyData == Keys.Enter) {
             	// エンタ
-                m_csCDataController.InputCharacter((char)13);
+                m_csCDataController.InputCharacter('\r');
                 m_isPushEnter		= true;
 
                 m_isPushKeyFlip = true;
@@ -279,9 +279,7 @@ namespace Typewriting
                 return;
             }
 
-            // Only the first character of the KeyChar string is used; InputCharacter receives
-            // exactly one char per key press.
-            char c = e.KeyChar.ToString()[0];
+            char c = e.KeyChar;
             if (c == '\r') return;     // エンターはPreviewKeyDownで送信済み
             
             m_csCDataController.InputCharacter(c);
@@ -319,12 +317,12 @@ namespace Typewriting
         /// </summary>
         //-------------------------------
         private void GroupCheckControl() {
-            x480VGAToolStripMenuItem.Checked	= (m_csCDataController.GetSizeMode() == CDataModeMaster.eSizePattern.VGA) ? true : false;
-            x600SVGAToolStripMenuItem.Checked	= (m_csCDataController.GetSizeMode() == CDataModeMaster.eSizePattern.SVGA) ? true : false;
-            x768ToolStripMenuItem.Checked		= (m_csCDataController.GetSizeMode() == CDataModeMaster.eSizePattern.XGA) ? true : false;
-            x1024SXGAToolStripMenuItem.Checked	= (m_csCDataController.GetSizeMode() == CDataModeMaster.eSizePattern.SXGA) ? true : false;
-            x720HDToolStripMenuItem.Checked		= (m_csCDataController.GetSizeMode() == CDataModeMaster.eSizePattern.HD) ? true : false;
-            x1024SHDToolStripMenuItem.Checked	= (m_csCDataController.GetSizeMode() == CDataModeMaster.eSizePattern.FHD) ? true : false;
+            x480VGAToolStripMenuItem.Checked	= m_csCDataController.GetSizeMode() == CDataModeMaster.eSizePattern.VGA;
+            x600SVGAToolStripMenuItem.Checked	= m_csCDataController.GetSizeMode() == CDataModeMaster.eSizePattern.SVGA;
+            x768ToolStripMenuItem.Checked		= m_csCDataController.GetSizeMode() == CDataModeMaster.eSizePattern.XGA;
+            x1024SXGAToolStripMenuItem.Checked	= m_csCDataController.GetSizeMode() == CDataModeMaster.eSizePattern.SXGA;
+            x720HDToolStripMenuItem.Checked		= m_csCDataController.GetSizeMode() == CDataModeMaster.eSizePattern.HD;
+            x1024SHDToolStripMenuItem.Checked	= m_csCDataController.GetSizeMode() == CDataModeMaster.eSizePattern.FHD;
         }
 
         //-------------------------------
@@ -352,8 +350,7 @@ namespace Typewriting
         /// </summary>
         //-------------------------------
         private void x480VGAToolStripMenuItem_Click(object sender, EventArgs e) {
-            CDataModeMaster.eSizePattern pattern = CDataModeMaster.eSizePattern.VGA;
-            m_csCDataController.ChangeWindowSize(pattern);
+            m_csCDataController.ChangeWindowSize(CDataModeMaster.eSizePattern.VGA);
 
             GroupCheckControl();
             ChangeItemPosition();
@@ -367,8 +364,7 @@ namespace Typewriting
         /// </summary>
         //-------------------------------
         private void x600SVGAToolStripMenuItem_Click(object sender, EventArgs e) {
-            CDataModeMaster.eSizePattern pattern = CDataModeMaster.eSizePattern.SVGA;
-            m_csCDataController.ChangeWindowSize(pattern);
+            m_csCDataController.ChangeWindowSize(CDataModeMaster.eSizePattern.SVGA);
             
             GroupCheckControl();
             ChangeItemPosition();
@@ -381,8 +377,7 @@ namespace Typewriting
         /// </summary>
         //-------------------------------
         private void x768ToolStripMenuItem_Click(object sender, EventArgs e) {
-            CDataModeMaster.eSizePattern pattern = CDataModeMaster.eSizePattern.XGA;
-            m_csCDataController.ChangeWindowSize(pattern);
+            m_csCDataController.ChangeWindowSize(CDataModeMaster.eSizePattern.XGA);
 
             GroupCheckControl();
             ChangeItemPosition();
@@ -395,8 +390,7 @@ namespace Typewriting
         /// </summary>
         //-------------------------------
         private void x1024SXGAToolStripMenuItem_Click(object sender, EventArgs e) {
-            CDataModeMaster.eSizePattern pattern = CDataModeMaster.eSizePattern.SXGA;
-            m_csCDataController.ChangeWindowSize(pattern);
+            m_csCDataController.ChangeWindowSize(CDataModeMaster.eSizePattern.SXGA);
             
             GroupCheckControl();
             ChangeItemPosition();
@@ -410,8 +404,7 @@ namespace Typewriting
         /// </summary>
         //-------------------------------
         private void x720HDToolStripMenuItem_Click(object sender, EventArgs e) {
-            CDataModeMaster.eSizePattern pattern = CDataModeMaster.eSizePattern.HD;
-            m_csCDataController.ChangeWindowSize(pattern);
+            m_csCDataController.ChangeWindowSize(CDataModeMaster.eSizePattern.HD);
 
             GroupCheckControl();
             ChangeItemPosition();
@@ -424,8 +417,7 @@ namespace Typewriting
         /// </summary>
         //-------------------------------
         private void x1024SHDToolStripMenuItem_Click(object sender, EventArgs e) {
-            CDataModeMaster.eSizePattern pattern = CDataModeMaster.eSizePattern.FHD;
-            m_csCDataController.ChangeWindowSize(pattern);
+            m_csCDataController.ChangeWindowSize(CDataModeMaster.eSizePattern.FHD);
 
             GroupCheckControl();
             ChangeItemPosition();
