@@ -844,7 +844,7 @@ namespace Typewriting
                 int nY4_ = (int)(m_csCDataController.GetWindowHeightRatio() * (nSy_ + nY * 3));
                 int nY5_ = (int)(m_csCDataController.GetWindowHeightRatio() * (nSy_ + nY * 4));
 
-                int nInterval_ = (int)(m_csCDataController.GetWindowHeightRatio() * 38);        // 一マス横の距離
+                int nInterval_ = (int)(m_csCDataController.GetWindowHeightRatio() * nBasisPos);        // 一マス横の距離
 
                 SolidBrush sb = new SolidBrush(Color.White);
 
