@@ -105,7 +105,7 @@ namespace Typewriting
 
             CKeywprdXMLReader reader = new CKeywprdXMLReader();
             reader.SetPath( strPath );
-            bool err = reader.ReadXML( m_lstKeyword );
+            bool isRead = reader.ReadXML( m_lstKeyword );
             
             // Numbering is appended, not replaced; ResetPosision clears it, so call that before
             // reading again.
@@ -134,7 +134,7 @@ namespace Typewriting
                 }
             }
 
-            return err;
+            return isRead;
         }
 
         public void ResetPosision()
