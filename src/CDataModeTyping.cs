@@ -29,8 +29,7 @@ namespace Typewriting
         private CInputTable m_csCInputTable = new CInputTable();
         
         /// <summary>
-        /// Index order here is the guide key number returned by GetKeybordNumber; it must hold at
-        /// least 95 chars, since the constructor reads 0 to 94.
+        /// Index order here is the guide key number returned by GetKeybordNumber.
         /// </summary>
         private string keylist =
              //1234567890-^\
@@ -90,13 +89,12 @@ namespace Typewriting
 
         public CDataModeTyping()
 		{
-            // Dictionary.Add throws on a duplicate key, so keylist may not repeat a char within
-            // its first 95.
-            for(int i=0;i<95;i++)
+            // Dictionary.Add throws on a duplicate key, so keylist may not repeat a char.
+            for(int i=0;i<keylist.Length;i++)
             {
                 m_dicKeybordPos.Add(keylist[i], i);
             }
-            m_dicKeybordPos.Add(mc_cSHIFT, 95);
+            m_dicKeybordPos.Add(mc_cSHIFT, keylist.Length);
         }
 
         public bool ReadXmlParameter( string strPath )
