@@ -1007,33 +1007,33 @@ namespace Typewriting
             // Expanding a node fills in the children of each of its children, so they show expand
             // arrows before they are opened. The SubFoldersAdded and SubItemsAdded flags keep each
             // child from being filled twice.
-            CTreeNodeEx rootNode = (CTreeNodeEx)e.Node;
+            CTreeNodeEx expandedNode = (CTreeNodeEx)e.Node;
 
-            for (int i = 0; i < rootNode.Nodes.Count; i++) {
-                CTreeNodeEx getNode1 = rootNode.Nodes[i] as CTreeNodeEx;
+            for (int i = 0; i < expandedNode.Nodes.Count; i++) {
+                CTreeNodeEx childNode = expandedNode.Nodes[i] as CTreeNodeEx;
 
-                if(getNode1 != null)
+                if(childNode != null)
                     //Directory Check
-                if (!getNode1.SubFoldersAdded) {
+                if (!childNode.SubFoldersAdded) {
                     //Create Inside Paths
-                    if (new System.IO.DirectoryInfo(getNode1.FullPath).Exists) {
-                        foreach (string dir in System.IO.Directory.GetDirectories(GetPathFromNode(getNode1), "*", System.IO.SearchOption.TopDirectoryOnly))
-                            getNode1.Nodes.Add(new CTreeNodeEx(System.IO.Path.GetFileName(dir)));
+                    if (new System.IO.DirectoryInfo(childNode.FullPath).Exists) {
+                        foreach (string dir in System.IO.Directory.GetDirectories(GetPathFromNode(childNode), "*", System.IO.SearchOption.TopDirectoryOnly))
+                            childNode.Nodes.Add(new CTreeNodeEx(System.IO.Path.GetFileName(dir)));
                     }
                     // The flag is set even if the path is not a folder, so plain files are checked
                     // only once.
-                    getNode1.SubFoldersAdded = true;
+                    childNode.SubFoldersAdded = true;
                 }
 
-                if(getNode1 != null)
+                if(childNode != null)
                     //File Check
-                if (!getNode1.SubItemsAdded) {
+                if (!childNode.SubItemsAdded) {
                     //Create Inside Files
-                    if (new System.IO.DirectoryInfo(getNode1.FullPath).Exists) {
-                        foreach (string file in System.IO.Directory.GetFiles(GetPathFromNode(getNode1), exp, System.IO.SearchOption.TopDirectoryOnly))
-                            getNode1.Nodes.Add(System.IO.Path.GetFileName(file));
+                    if (new System.IO.DirectoryInfo(childNode.FullPath).Exists) {
+                        foreach (string file in System.IO.Directory.GetFiles(GetPathFromNode(childNode), exp, System.IO.SearchOption.TopDirectoryOnly))
+                            childNode.Nodes.Add(System.IO.Path.GetFileName(file));
                     }
-                    getNode1.SubItemsAdded = true;
+                    childNode.SubItemsAdded = true;
                 }
             }
         }
