@@ -75,14 +75,14 @@ namespace Typewriting
         /// </summary>
         public void ReplacePhenetic(CWordNode node, int pos, char ch)
         {
-            string strts = node.GetDefaultStrings(ch);
+            string strSpelling = node.GetDefaultStrings(ch);
 
             if (node.GetDepth() > 0)
             {
-                strts = node.GetPrevString() + strts;
+                strSpelling = node.GetPrevString() + strSpelling;
             }
 
-            m_lstWordListPhonetic[pos] = strts;
+            m_lstWordListPhonetic[pos] = strSpelling;
 
             m_strPhonetic = "";
             for (int i = 0; i < m_lstWordListPhonetic.Count; i++)
